@@ -1,0 +1,331 @@
+using Npgsql;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+
+namespace FinancialLibrary.Administration
+{
+    // The service's data layer: each method runs its query on the PostgreSQL database of
+    // db/schema.sql, reached through connection string "Financial" of App.config.
+    public class ServicesLib
+    {
+        public int AgremeentId { get; set; }
+        public double PayAmount { get; set; }
+        public string ReciptName { get; set; }
+        public int PayType { get; set; }
+        public int BankId { get; set; }
+        public int ChequeNo { get; set; }
+        public string SUser { get; set; }
+        public string Where { get; set; }
+        public int Type { get; set; }
+        public int ITAX_YEAR { get; set; }
+        public string Emp_NAME { get; set; }
+        public int TAXItemsType { get; set; }
+        public int EmpId { get; set; }
+        public string IncomEmpFile { get; set; }
+        public string SEST_EMP_NAME { get; set; }
+        public string SEST_EMP_TAXNO { get; set; }
+        public int IEST_EMP_NATIONALITY { get; set; }
+        public int IEST_EMP_IDENTIFIED_TYPE { get; set; }
+        public string SEST_EMP_IDENTIFIED_NO { get; set; }
+        public string SEST_EMP_ADDRESS { get; set; }
+        public string SEST_EMP_MOBILE { get; set; }
+        public string SEST_EMP_EMAIL { get; set; }
+        public int IEST_EMP_WORKPLACE { get; set; }
+        public int IEST_EMP_WORKPLACE_TYPE { get; set; }
+        public int IEST_EMP_MARITAL_STATUS { get; set; }
+        public int IEST_EMP_GENDER { get; set; }
+        public string SEST_EMP_BIRTHDATE { get; set; }
+        public int IEST_EMP_BANK { get; set; }
+        public int IEST_EMP_BANK_BRANCH { get; set; }
+        public string SEST_EMP_IBAN { get; set; }
+        public int IEST_EMP_TAX_DEPARTMENT { get; set; }
+        public int IINDIVIDUAL_MERGE { get; set; }
+        public int IWIFE_WORK_STATUS { get; set; }
+        public string SWIFE_NAME { get; set; }
+        public string SWIFE_NATIONALITY_ID { get; set; }
+        public string SWIFE_TAX_ACCOUNT_NO { get; set; }
+        public string SWIFE_AGREE_FILE { get; set; }
+        public double DEMP_ANNUAL_SALARY { get; set; }
+        public string SEMP_ANNUAL_SALARY_ATTACH { get; set; }
+        public double DWIFE_ANNUAL_SALARY { get; set; }
+        public string SWIFE_ANNUAL_SALARY_ATTACH { get; set; }
+        public int ICOUNT_DISABLED_CHILDREN { get; set; }
+        public string SCOUNT_DISABLED_ATTACH { get; set; }
+        public double DANNUAL_Emp_EXPENSES { get; set; }
+        public string SANNUAL_Emp_EXPENSES_ATTACH { get; set; }
+        public double DANNUAL_Wife_EXPENSES { get; set; }
+        public string SANNUAL_Wife_EXPENSES_ATTACH { get; set; }
+        public double DC_1_LEARNING_EXPENSE { get; set; }
+        public string SC_1_LEARNING_EXPENSE_ATTACH { get; set; }
+        public double DC_2_LEARNING_EXPENSE { get; set; }
+        public string SC_2_LEARNING_EXPENSE_ATTACH { get; set; }
+        public double DC_3_LEARNING_EXPENSE { get; set; }
+        public string SC_3_LEARNING_EXPENSE_ATTACH { get; set; }
+        public double DCOUNT_DEPENDENTS { get; set; }
+        public string SCOUNT_DEPENDENTS_ATTACH { get; set; }
+        public double DDONATIONS_TO_GOVERNMENT { get; set; }
+        public string SDONATIONS_TO_GOV_ATTACH { get; set; }
+        public double DDONATIONS_SOCIAL { get; set; }
+        public string SDONATIONS_SOCIAL_ATTACH { get; set; }
+        public double DSALARY_DEDUCTIONS { get; set; }
+        public string SSALARY_DEDUCTIONS_ATTACH { get; set; }
+        public double DCAR_CUSTOMS_FEES { get; set; }
+        public string SCAR_CUSTOMS_FEES_ATTACH { get; set; }
+        public double DTotal_3307 { get; set; }
+        public double DTotal_9027 { get; set; }
+        public double DTotal_9028 { get; set; }
+        public double DTotal_9029 { get; set; }
+        public string SDependance { get; set; }
+        public int ExemptionYearsR { get; set; }
+        public int BankIDR { get; set; }
+        public int CUSTOMER_ID { get; set; }
+        public int TypeGetAccount { get; set; }
+        public int PairentID { get; set; }
+        public string AccountName { get; set; }
+        public string AccountNumber { get; set; }
+        public string AccountPairent { get; set; }
+        public string Operation { get; set; }
+        public string CustomerChart { get; set; }
+        public int ChartOfAccountLevel { get; set; }
+        public int CompId { get; set; }
+        public string ParmeterMAJOR { get; set; }
+        public string Password { get; set; }
+        public string CUSTOMER_NAME { get; set; }
+        public int CUSTOMER_NATIO { get; set; }
+        public int CUSTOMER_DOCTYPE { get; set; }
+        public string CUSTOMER_DOCTYPENO { get; set; }
+        public string CUSTOMER_FILE { get; set; }
+        public string CUSTOMER_MOBILE { get; set; }
+        public int COMP_TYPE { get; set; }
+        public int COMP_SUBTYPE { get; set; }
+        public string COMP_NAME { get; set; }
+        public string COMP_ESTABLISH_DATE { get; set; }
+        public string COMP_COMER_NO { get; set; }
+        public string COM_TAX_NO { get; set; }
+        public string COMP_NATIO_ID { get; set; }
+        public double COMP_MONEY_CAPITAL { get; set; }
+        public string COMP_ADDRESS { get; set; }
+        public string COMP_PHONE { get; set; }
+        public string COMP_EMAIL { get; set; }
+        public string COMP_SPECIALIZATION { get; set; }
+        public string DelegateName { get; set; }
+        public string DelegateCategory { get; set; }
+        public string Delegates { get; set; }
+        public string Goals { get; set; }
+        public string Owners { get; set; }
+        public int MainorID { get; set; }
+        public string ParmeterDesc { get; set; }
+        public int Emp_Marital_Status { get; set; }
+        public int Emp_Gender { get; set; }
+        public int Emp_Nationality { get; set; }
+        public string EMP_BAITHDATE { get; set; }
+        public int EMP_DOCTYPE { get; set; }
+        public string EMP_DOCTYPENO { get; set; }
+        public int Emp_EDUCATION { get; set; }
+        public int Emp_SPICIALIST { get; set; }
+        public string EMP_JOINDATE { get; set; }
+        public int Emp_JOBTITLE { get; set; }
+        public string EMP_SocialGovNo { get; set; }
+        public string EMP_ADDRESS { get; set; }
+        public string EMP_MOBILE { get; set; }
+        public string EMP_EMAIL { get; set; }
+        public double Emp_SALARY { get; set; }
+        public string EMP_FILE { get; set; }
+        public string EMP_PHOTO { get; set; }
+        public string AgrementDate { get; set; }
+        public int CONTRATETIME { get; set; }
+        public int YEARORMONTH { get; set; }
+        public int TOTALPRICE { get; set; }
+        public int ONSING { get; set; }
+        public int PAYMENTCOUNT { get; set; }
+        public int TIRMINATECONTRACTDAYS { get; set; }
+        public string NOTES { get; set; }
+        public string AgrementServices { get; set; }
+        public string INV_NUMBER { get; set; }
+        public string INV_DATE { get; set; }
+        public string PRECURMENT_DATE { get; set; }
+        public int INV_SUPPLIER_ID { get; set; }
+        public int INV_TYPE { get; set; }
+        public double INV_AMOUNT { get; set; }
+        public string INV_DESC { get; set; }
+        public string INV_ATTACHMENT { get; set; }
+        public string AssestAccountNumber { get; set; }
+        public double TAX_PERSANTAGE { get; set; }
+        public int INV_GUIDANCE_TYPE { get; set; }
+        public int COUNT { get; set; }
+        public string ASSEST_START_DATE { get; set; }
+        public double DP_PERSANTAGE { get; set; }
+        public string DP_ACCOUNT_NUMBER { get; set; }
+        public string DP_Complx_ACCOUNT_NUMBER { get; set; }
+        public string Inv_Details { get; set; }
+        public string ASSEST_ACOUNT_NUMBER { get; set; }
+        public string ASSEST_NAME { get; set; }
+        public double ASSEST_TOTAL_COST { get; set; }
+        public string SMSInseALL { get; set; }
+
+        // Sign-in and start-up of the client.
+        public int CheckUser()
+        {
+            return Scalar("SELECT COUNT(*) FROM users WHERE user_name = @p0", SUser);
+        }
+
+        public DataTable GetUsers()
+        {
+            return GetTable("SELECT * FROM users WHERE user_name = @p0 AND password = @p1", SUser, Password);
+        }
+
+        public void UpdateUserLastLogin()
+        {
+            Execute("UPDATE users SET last_login = now() WHERE user_name = @p0 AND password = @p1", SUser, Password);
+        }
+
+        public DataTable getUserToolStipMenu()
+        {
+            return GetTable("SELECT * FROM user_menus WHERE user_name = @p0", SUser);
+        }
+
+        public DataTable GetTabs()
+        {
+            return GetTable("SELECT * FROM user_tabs WHERE user_name = @p0", SUser);
+        }
+
+        public DataTable getVersion()
+        {
+            return GetTable("SELECT * FROM app_version");
+        }
+
+        public DataTable GetFTP()
+        {
+            return GetTable("SELECT * FROM ftp_settings");
+        }
+
+        // Parameters: the lookup lists behind every numeric code.
+        public DataTable GetParameters()
+        {
+            return GetTable("SELECT * FROM parameters WHERE parmeter_major = @p0 ORDER BY mainor_id", ParmeterMAJOR);
+        }
+
+        public int InsertUpdateDeleteParmeters(int ActionType)
+        {
+            switch (ActionType)
+            {
+                case 1:
+                    return Execute("INSERT INTO parameters (parmeter_major, mainor_id, parmeter_desc, created_by) " +
+                        "SELECT @p0, COALESCE(MAX(mainor_id), 0) + 1, @p1, @p2 FROM parameters WHERE parmeter_major = @p0",
+                        ParmeterMAJOR, ParmeterDesc, SUser);
+                case 2:
+                    return Execute("UPDATE parameters SET parmeter_desc = @p2 WHERE parmeter_major = @p0 AND mainor_id = @p1",
+                        ParmeterMAJOR, MainorID, ParmeterDesc);
+                case 3:
+                    return Execute("DELETE FROM parameters WHERE parmeter_major = @p0 AND mainor_id = @p1", ParmeterMAJOR, MainorID);
+                default:
+                    return 0;
+            }
+        }
+
+        // Customer companies.
+        public int InsertCustomerCompany() { throw new NotImplementedException(); }
+        public DataTable GetCustomerComp() { throw new NotImplementedException(); }
+        public DataTable GetCompGoals() { throw new NotImplementedException(); }
+        public DataTable GetCompOwners() { throw new NotImplementedException(); }
+
+        // The office's own employees.
+        public int InsertOwerEmployee() { throw new NotImplementedException(); }
+
+        // Service agreements.
+        public DataTable GetFixAgrement() { throw new NotImplementedException(); }
+        public int InsertAgrement() { throw new NotImplementedException(); }
+        public DataTable GetCompanyAgreement() { throw new NotImplementedException(); }
+        public int InsertSignedContractAndVoucher() { throw new NotImplementedException(); }
+
+        // Chart of accounts.
+        public DataTable GetChartOfAccount() { throw new NotImplementedException(); }
+        public int InsertCustomerChartOfAccount() { throw new NotImplementedException(); }
+        public int CheckCustomerChartOfAccount() { throw new NotImplementedException(); }
+        public int FixUpdateAccountRoot() { throw new NotImplementedException(); }
+        public int InsertUpdateCustomerChartAccount() { throw new NotImplementedException(); }
+        public DataTable GetAccounts() { throw new NotImplementedException(); }
+        public DataTable GetChildOfAccounts() { throw new NotImplementedException(); }
+        public DataTable GetConnectedAssestAccount() { throw new NotImplementedException(); }
+
+        // Fixed assets, invoices, depreciation.
+        public int InsertDepreciation() { throw new NotImplementedException(); }
+        public int InsertInvoice() { throw new NotImplementedException(); }
+        public DataTable GetCustomerAssests() { throw new NotImplementedException(); }
+        public DataTable GetEhlakAssests() { throw new NotImplementedException(); }
+
+        // Employees' income tax.
+        public DataTable GetBanks() { throw new NotImplementedException(); }
+        public DataTable GetBankBranchs() { throw new NotImplementedException(); }
+        public DataTable GetExemptionYears() { throw new NotImplementedException(); }
+        public DataTable GetTAXItems() { throw new NotImplementedException(); }
+        public int InsertCompEmpSalaryTaxNeeded() { throw new NotImplementedException(); }
+        public DataTable GetEmpIncomTaxYears() { throw new NotImplementedException(); }
+        public int UpdateEmpIncomFile() { throw new NotImplementedException(); }
+
+        // Bulk SMS.
+        public int InsertBlukSMS() { throw new NotImplementedException(); }
+
+        private static NpgsqlConnection Open()
+        {
+            NpgsqlConnection Con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Financial"].ConnectionString);
+            Con.Open();
+            return Con;
+        }
+
+        // Values become the parameters @p0, @p1, ... of Sql.
+        private static NpgsqlCommand Command(NpgsqlConnection Con, string Sql, object[] Values)
+        {
+            NpgsqlCommand Cmd = new NpgsqlCommand(Sql, Con);
+            for (int i = 0; i < Values.Length; i++)
+                Cmd.Parameters.AddWithValue("p" + i, Values[i] ?? DBNull.Value);
+            return Cmd;
+        }
+
+        private static DataTable GetTable(string Sql, params object[] Values)
+        {
+            using (NpgsqlConnection Con = Open())
+            using (NpgsqlDataAdapter Adapter = new NpgsqlDataAdapter(Command(Con, Sql, Values)))
+            {
+                DataTable Table = new DataTable("Result");
+                Adapter.Fill(Table);
+                return Table;
+            }
+        }
+
+        private static int Execute(string Sql, params object[] Values)
+        {
+            return Run(Con => Execute(Con, Sql, Values));
+        }
+
+        private static int Scalar(string Sql, params object[] Values)
+        {
+            return Run(Con => Scalar(Con, Sql, Values));
+        }
+
+        private static int Execute(NpgsqlConnection Con, string Sql, params object[] Values)
+        {
+            return Command(Con, Sql, Values).ExecuteNonQuery();
+        }
+
+        private static int Scalar(NpgsqlConnection Con, string Sql, params object[] Values)
+        {
+            return Convert.ToInt32(Command(Con, Sql, Values).ExecuteScalar());
+        }
+
+        // Runs Work in one transaction, committed when it returns.
+        private static int Run(Func<NpgsqlConnection, int> Work)
+        {
+            using (NpgsqlConnection Con = Open())
+            using (NpgsqlTransaction Transaction = Con.BeginTransaction())
+            {
+                int Result = Work(Con);
+                Transaction.Commit();
+                return Result;
+            }
+        }
+    }
+}
