@@ -22,3 +22,84 @@ CREATE TABLE parameters (
     created_by text,
     UNIQUE (parmeter_major, mainor_id)
 );
+
+-- 3. Customer companies.
+CREATE TABLE customer_companies (
+    customer_id serial PRIMARY KEY,
+    customer_name text,
+    customer_natio integer,
+    customer_doctype integer,
+    customer_doctypeno text,
+    customer_file text,
+    customer_mobile text,
+    comp_type integer,
+    comp_subtype integer,
+    comp_name text,
+    comp_establish_date date,
+    comp_comer_no text,
+    com_tax_no text,
+    comp_natio_id text,
+    comp_money_capital double precision,
+    comp_address text,
+    comp_phone text,
+    comp_email text,
+    comp_specialization text,
+    delegatename text,
+    delegatecategory text,
+    created_by text
+);
+CREATE TABLE comp_delegates (customer_id integer NOT NULL REFERENCES customer_companies, delegate_name text);
+CREATE TABLE comp_goals (customer_id integer NOT NULL REFERENCES customer_companies, goal text);
+CREATE TABLE comp_owners (customer_id integer NOT NULL REFERENCES customer_companies, owner_name text);
+
+-- 4. The office's own employees.
+CREATE TABLE employees (
+    emp_id serial PRIMARY KEY,
+    emp_name text,
+    emp_marital_status integer,
+    emp_gender integer,
+    emp_nationality integer,
+    emp_baithdate date,
+    emp_doctype integer,
+    emp_doctypeno text,
+    emp_education integer,
+    emp_spicialist integer,
+    emp_joindate date,
+    emp_jobtitle integer,
+    emp_socialgovno text,
+    emp_address text,
+    emp_mobile text,
+    emp_email text,
+    emp_salary double precision,
+    emp_file text,
+    emp_photo text,
+    created_by text
+);
+
+-- 5. Service agreements.
+CREATE TABLE fix_agrement (clause_no integer PRIMARY KEY, clause_text text);
+CREATE TABLE agrements (
+    agrement_id serial PRIMARY KEY,
+    customer_id integer NOT NULL REFERENCES customer_companies,
+    agrement_date date,
+    contratetime integer,
+    yearormonth integer,
+    totalprice integer,
+    onsing integer,
+    paymentcount integer,
+    tirminatecontractdays integer,
+    notes text,
+    signed integer NOT NULL DEFAULT 0,
+    created_by text
+);
+CREATE TABLE agrement_services (agrement_id integer NOT NULL REFERENCES agrements, service_id integer);
+CREATE TABLE vouchers (
+    voucher_id serial PRIMARY KEY,
+    agrement_id integer NOT NULL REFERENCES agrements,
+    pay_amount double precision,
+    recipt_name text,
+    pay_type integer,
+    bank_id integer,
+    cheque_no integer,
+    created_by text
+);

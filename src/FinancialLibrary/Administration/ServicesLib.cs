@@ -227,19 +227,89 @@ namespace FinancialLibrary.Administration
         }
 
         // Customer companies.
-        public int InsertCustomerCompany() { throw new NotImplementedException(); }
-        public DataTable GetCustomerComp() { throw new NotImplementedException(); }
-        public DataTable GetCompGoals() { throw new NotImplementedException(); }
-        public DataTable GetCompOwners() { throw new NotImplementedException(); }
+        public int InsertCustomerCompany()
+        {
+            return Run(Con =>
+            {
+                int Id = Scalar(Con, "INSERT INTO customer_companies (customer_name, customer_natio, customer_doctype, customer_doctypeno, " +
+                    "customer_file, customer_mobile, comp_type, comp_subtype, comp_name, comp_establish_date, comp_comer_no, com_tax_no, " +
+                    "comp_natio_id, comp_money_capital, comp_address, comp_phone, comp_email, comp_specialization, delegatename, " +
+                    "delegatecategory, created_by) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9::date, @p10, @p11, @p12, " +
+                    "@p13, @p14, @p15, @p16, @p17, @p18, @p19, @p20) RETURNING customer_id",
+                    CUSTOMER_NAME, CUSTOMER_NATIO, CUSTOMER_DOCTYPE, CUSTOMER_DOCTYPENO, CUSTOMER_FILE, CUSTOMER_MOBILE, COMP_TYPE,
+                    COMP_SUBTYPE, COMP_NAME, COMP_ESTABLISH_DATE, COMP_COMER_NO, COM_TAX_NO, COMP_NATIO_ID, COMP_MONEY_CAPITAL,
+                    COMP_ADDRESS, COMP_PHONE, COMP_EMAIL, COMP_SPECIALIZATION, DelegateName, DelegateCategory, SUser);
+                InsertItems(Con, "INSERT INTO comp_delegates (customer_id, delegate_name) VALUES (@p0, @p1)", Id, Delegates, 1);
+                InsertItems(Con, "INSERT INTO comp_goals (customer_id, goal) VALUES (@p0, @p1)", Id, Goals, 1);
+                InsertItems(Con, "INSERT INTO comp_owners (customer_id, owner_name) VALUES (@p0, @p1)", Id, Owners, 1);
+                return Id;
+            });
+        }
+
+        public DataTable GetCustomerComp()
+        {
+            return GetTable("SELECT * FROM customer_companies WHERE 1=1 " + Where);
+        }
+
+        public DataTable GetCompGoals()
+        {
+            return GetTable("SELECT * FROM comp_goals WHERE customer_id = @p0", CompId);
+        }
+
+        public DataTable GetCompOwners()
+        {
+            return GetTable("SELECT * FROM comp_owners WHERE customer_id = @p0", CompId);
+        }
 
         // The office's own employees.
-        public int InsertOwerEmployee() { throw new NotImplementedException(); }
+        public int InsertOwerEmployee()
+        {
+            return Scalar("INSERT INTO employees (emp_name, emp_marital_status, emp_gender, emp_nationality, emp_baithdate, emp_doctype, " +
+                "emp_doctypeno, emp_education, emp_spicialist, emp_joindate, emp_jobtitle, emp_socialgovno, emp_address, emp_mobile, " +
+                "emp_email, emp_salary, emp_file, emp_photo, created_by) VALUES (@p0, @p1, @p2, @p3, @p4::date, @p5, @p6, @p7, @p8, " +
+                "@p9::date, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18) RETURNING emp_id",
+                Emp_NAME, Emp_Marital_Status, Emp_Gender, Emp_Nationality, EMP_BAITHDATE, EMP_DOCTYPE, EMP_DOCTYPENO, Emp_EDUCATION,
+                Emp_SPICIALIST, EMP_JOINDATE, Emp_JOBTITLE, EMP_SocialGovNo, EMP_ADDRESS, EMP_MOBILE, EMP_EMAIL, Emp_SALARY, EMP_FILE,
+                EMP_PHOTO, SUser);
+        }
 
         // Service agreements.
-        public DataTable GetFixAgrement() { throw new NotImplementedException(); }
-        public int InsertAgrement() { throw new NotImplementedException(); }
-        public DataTable GetCompanyAgreement() { throw new NotImplementedException(); }
-        public int InsertSignedContractAndVoucher() { throw new NotImplementedException(); }
+        public DataTable GetFixAgrement()
+        {
+            return GetTable("SELECT * FROM fix_agrement ORDER BY clause_no");
+        }
+
+        public int InsertAgrement()
+        {
+            return Run(Con =>
+            {
+                int Id = Scalar(Con, "INSERT INTO agrements (customer_id, agrement_date, contratetime, yearormonth, totalprice, onsing, " +
+                    "paymentcount, tirminatecontractdays, notes, created_by) VALUES (@p0, @p1::date, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9) " +
+                    "RETURNING agrement_id",
+                    CUSTOMER_ID, AgrementDate, CONTRATETIME, YEARORMONTH, TOTALPRICE, ONSING, PAYMENTCOUNT, TIRMINATECONTRACTDAYS, NOTES, SUser);
+                InsertItems(Con, "INSERT INTO agrement_services (agrement_id, service_id) VALUES (@p0, @p1::integer)", Id, AgrementServices, 1);
+                return Id;
+            });
+        }
+
+        public DataTable GetCompanyAgreement()
+        {
+            return GetTable("SELECT * FROM (SELECT a.*, c.customer_name, c.comp_name FROM agrements a " +
+                "JOIN customer_companies c ON c.customer_id = a.customer_id WHERE a.signed = @p0) agreement WHERE 1=1 " + Where, Type);
+        }
+
+        // Signs the unsigned agreement AgremeentId and writes its voucher; 0 when there is no such agreement.
+        public int InsertSignedContractAndVoucher()
+        {
+            return Run(Con =>
+            {
+                if (Execute(Con, "UPDATE agrements SET signed = 1 WHERE agrement_id = @p0 AND signed = 0", AgremeentId) == 0)
+                    return 0;
+                return Scalar(Con, "INSERT INTO vouchers (agrement_id, pay_amount, recipt_name, pay_type, bank_id, cheque_no, created_by) " +
+                    "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6) RETURNING voucher_id",
+                    AgremeentId, PayAmount, ReciptName, PayType, BankId, ChequeNo, SUser);
+            });
+        }
 
         // Chart of accounts.
         public DataTable GetChartOfAccount() { throw new NotImplementedException(); }
@@ -314,6 +384,16 @@ namespace FinancialLibrary.Administration
         private static int Scalar(NpgsqlConnection Con, string Sql, params object[] Values)
         {
             return Convert.ToInt32(Command(Con, Sql, Values).ExecuteScalar());
+        }
+
+        // Runs Sql once for each ';'-separated item of List, with Owner as @p0 and the item's
+        // first Fields ','-separated fields (the last one keeping any further commas) as @p1, @p2, ...
+        private static int InsertItems(NpgsqlConnection Con, string Sql, object Owner, string List, int Fields)
+        {
+            int Count = 0;
+            foreach (string Item in (List ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                Count += Execute(Con, Sql, new object[] { Owner }.Concat(Item.Split(new[] { ',' }, Fields)).ToArray());
+            return Count;
         }
 
         // Runs Work in one transaction, committed when it returns.
