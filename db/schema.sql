@@ -103,3 +103,36 @@ CREATE TABLE vouchers (
     cheque_no integer,
     created_by text
 );
+
+-- 6. Chart of accounts: the office's template, and each customer's chart.
+CREATE TABLE chart_of_account (
+    account_number text PRIMARY KEY,
+    account_name text,
+    account_pairent text NOT NULL DEFAULT '',
+    account_level integer NOT NULL
+);
+CREATE TABLE customer_chart (
+    account_id serial PRIMARY KEY,
+    customer_id integer NOT NULL,
+    account_number text NOT NULL,
+    account_name text,
+    account_pairent text,
+    account_level integer NOT NULL,
+    pairent_id integer NOT NULL DEFAULT 0,
+    created_by text
+);
+
+-- 7. Fixed assets, invoices, depreciation.
+CREATE TABLE assests (
+    assest_id serial PRIMARY KEY,
+    customer_id integer NOT NULL,
+    invoice_id integer NULL,
+    assest_acount_number text,
+    assest_name text,
+    assest_start_date date,
+    dp_account_number text,
+    dp_complx_account_number text,
+    dp_persantage double precision,
+    assest_total_cost double precision,
+    created_by text
+);

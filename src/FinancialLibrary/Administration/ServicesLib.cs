@@ -312,14 +312,67 @@ namespace FinancialLibrary.Administration
         }
 
         // Chart of accounts.
-        public DataTable GetChartOfAccount() { throw new NotImplementedException(); }
-        public int InsertCustomerChartOfAccount() { throw new NotImplementedException(); }
-        public int CheckCustomerChartOfAccount() { throw new NotImplementedException(); }
-        public int FixUpdateAccountRoot() { throw new NotImplementedException(); }
-        public int InsertUpdateCustomerChartAccount() { throw new NotImplementedException(); }
-        public DataTable GetAccounts() { throw new NotImplementedException(); }
-        public DataTable GetChildOfAccounts() { throw new NotImplementedException(); }
-        public DataTable GetConnectedAssestAccount() { throw new NotImplementedException(); }
+        public DataTable GetChartOfAccount()
+        {
+            return GetTable("SELECT * FROM chart_of_account WHERE account_level <= @p0 ORDER BY account_number", ChartOfAccountLevel);
+        }
+
+        // Copies the template accounts whose numbers CustomerChart lists into the customer's chart.
+        public int InsertCustomerChartOfAccount()
+        {
+            return Execute("INSERT INTO customer_chart (customer_id, account_number, account_name, account_pairent, account_level, created_by) " +
+                "SELECT @p0, account_number, account_name, account_pairent, account_level, @p2 FROM chart_of_account " +
+                "WHERE account_number = ANY(@p1)",
+                CUSTOMER_ID, (CustomerChart ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), SUser);
+        }
+
+        public int CheckCustomerChartOfAccount()
+        {
+            return Scalar("SELECT COUNT(*) FROM customer_chart WHERE customer_id = @p0", CUSTOMER_ID);
+        }
+
+        // Links each of the customer's accounts to the id of its parent account (0 when none).
+        public int FixUpdateAccountRoot()
+        {
+            return Execute("UPDATE customer_chart c SET pairent_id = COALESCE((SELECT MIN(p.account_id) FROM customer_chart p " +
+                "WHERE p.customer_id = c.customer_id AND p.account_number = c.account_pairent), 0) WHERE c.customer_id = @p0", CUSTOMER_ID);
+        }
+
+        // I: inserts AccountNumber under the parent number AccountPairent, one level below it; U: renames AccountNumber.
+        public int InsertUpdateCustomerChartAccount()
+        {
+            switch (Operation)
+            {
+                case "I":
+                    return Execute("INSERT INTO customer_chart (customer_id, account_number, account_name, account_pairent, account_level, " +
+                        "pairent_id, created_by) SELECT @p0, @p1, @p2, @p3, COALESCE(MAX(account_level) + 1, 1), COALESCE(MIN(account_id), 0), @p4 " +
+                        "FROM customer_chart WHERE customer_id = @p0 AND account_number = @p3",
+                        CUSTOMER_ID, AccountNumber, AccountName, AccountPairent, SUser);
+                case "U":
+                    return Execute("UPDATE customer_chart SET account_name = @p2 WHERE customer_id = @p0 AND account_number = @p1",
+                        CUSTOMER_ID, AccountNumber, AccountName);
+                default:
+                    return 0;
+            }
+        }
+
+        // TypeGetAccount 0: all the customer's accounts; 1: only those that are no account's parent.
+        public DataTable GetAccounts()
+        {
+            return GetTable("SELECT * FROM customer_chart a WHERE customer_id = @p0 AND (@p1 <> 1 OR NOT EXISTS (SELECT 1 FROM customer_chart c " +
+                "WHERE c.customer_id = a.customer_id AND c.account_pairent = a.account_number)) ORDER BY account_number", CUSTOMER_ID, TypeGetAccount);
+        }
+
+        public DataTable GetChildOfAccounts()
+        {
+            return GetTable("SELECT * FROM customer_chart WHERE customer_id = @p0 AND pairent_id = @p1 ORDER BY account_number", CUSTOMER_ID, PairentID);
+        }
+
+        public DataTable GetConnectedAssestAccount()
+        {
+            return GetTable("SELECT DISTINCT dp_account_number, dp_complx_account_number, dp_persantage FROM assests " +
+                "WHERE customer_id = @p0 AND assest_acount_number = @p1", CUSTOMER_ID, AccountNumber);
+        }
 
         // Fixed assets, invoices, depreciation.
         public int InsertDepreciation() { throw new NotImplementedException(); }
