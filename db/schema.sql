@@ -136,3 +136,21 @@ CREATE TABLE assests (
     assest_total_cost double precision,
     created_by text
 );
+CREATE TABLE invoices (
+    invoice_id serial PRIMARY KEY,
+    customer_id integer NOT NULL,
+    inv_number text,
+    inv_date date,
+    inv_supplier_id integer,
+    inv_type integer,
+    inv_amount double precision,
+    inv_desc text,
+    inv_attachment text,
+    inv_guidance_type integer,
+    precurment_date date,
+    assest_account_number text,
+    tax_persantage double precision,
+    count integer,
+    created_by text
+);
+CREATE TABLE invoice_details (invoice_id integer NOT NULL REFERENCES invoices, detail_desc text, detail_amount double precision);

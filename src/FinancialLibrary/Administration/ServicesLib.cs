@@ -375,10 +375,51 @@ namespace FinancialLibrary.Administration
         }
 
         // Fixed assets, invoices, depreciation.
-        public int InsertDepreciation() { throw new NotImplementedException(); }
-        public int InsertInvoice() { throw new NotImplementedException(); }
-        public DataTable GetCustomerAssests() { throw new NotImplementedException(); }
-        public DataTable GetEhlakAssests() { throw new NotImplementedException(); }
+        public int InsertDepreciation()
+        {
+            return Scalar("INSERT INTO assests (customer_id, assest_acount_number, assest_name, assest_start_date, dp_account_number, " +
+                "dp_complx_account_number, dp_persantage, assest_total_cost, created_by) VALUES (@p0, @p1, @p2, @p3::date, @p4, @p5, @p6, @p7, @p8) " +
+                "RETURNING assest_id",
+                CUSTOMER_ID, ASSEST_ACOUNT_NUMBER, ASSEST_NAME, ASSEST_START_DATE, DP_ACCOUNT_NUMBER, DP_Complx_ACCOUNT_NUMBER, DP_PERSANTAGE,
+                ASSEST_TOTAL_COST, SUser);
+        }
+
+        // The invoice with its detail lines; an invoice of guidance type 1 buys COUNT fixed assets sharing its amount.
+        public int InsertInvoice()
+        {
+            return Run(Con =>
+            {
+                int Id = Scalar(Con, "INSERT INTO invoices (customer_id, inv_number, inv_date, inv_supplier_id, inv_type, inv_amount, inv_desc, " +
+                    "inv_attachment, inv_guidance_type, precurment_date, assest_account_number, tax_persantage, count, created_by) VALUES " +
+                    "(@p0, @p1, @p2::date, @p3, @p4, @p5, @p6, @p7, @p8, @p9::date, @p10, @p11, @p12, @p13) RETURNING invoice_id",
+                    CUSTOMER_ID, INV_NUMBER, INV_DATE, INV_SUPPLIER_ID, INV_TYPE, INV_AMOUNT, INV_DESC, INV_ATTACHMENT, INV_GUIDANCE_TYPE,
+                    PRECURMENT_DATE, AssestAccountNumber, TAX_PERSANTAGE, COUNT, SUser);
+                InsertItems(Con, "INSERT INTO invoice_details (invoice_id, detail_desc, detail_amount) VALUES (@p0, @p1, @p2::double precision)",
+                    Id, Inv_Details, 2);
+                if (INV_GUIDANCE_TYPE == 1)
+                    Execute(Con, "INSERT INTO assests (customer_id, invoice_id, assest_acount_number, assest_name, assest_start_date, " +
+                        "dp_account_number, dp_complx_account_number, dp_persantage, assest_total_cost, created_by) " +
+                        "SELECT @p0, @p1, @p2, @p3, @p4::date, @p5, @p6, @p7, @p8, @p9 FROM generate_series(1, @p10)",
+                        CUSTOMER_ID, Id, AssestAccountNumber, INV_DESC, ASSEST_START_DATE, DP_ACCOUNT_NUMBER, DP_Complx_ACCOUNT_NUMBER,
+                        DP_PERSANTAGE, INV_AMOUNT / COUNT, SUser, COUNT);
+                return Id;
+            });
+        }
+
+        public DataTable GetCustomerAssests()
+        {
+            return GetTable("SELECT * FROM assests WHERE 1=1 " + Where);
+        }
+
+        // Each asset with its annual depreciation, the full years since its start, the accumulated
+        // depreciation (at most its cost) and its book value.
+        public DataTable GetEhlakAssests()
+        {
+            return GetTable("SELECT *, assest_total_cost - accumulated_depreciation AS book_value FROM (" +
+                "SELECT *, least(assest_total_cost, annual_depreciation * years) AS accumulated_depreciation FROM (" +
+                "SELECT *, assest_total_cost * dp_persantage / 100 AS annual_depreciation, " +
+                "date_part('year', age(current_date, assest_start_date))::integer AS years FROM assests) annual) accumulated WHERE 1=1 " + Where);
+        }
 
         // Employees' income tax.
         public DataTable GetBanks() { throw new NotImplementedException(); }
