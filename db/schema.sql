@@ -154,3 +154,79 @@ CREATE TABLE invoices (
     created_by text
 );
 CREATE TABLE invoice_details (invoice_id integer NOT NULL REFERENCES invoices, detail_desc text, detail_amount double precision);
+
+-- 8. Employees' income tax.
+CREATE TABLE banks (bank_id serial PRIMARY KEY, bank_name text);
+CREATE TABLE bank_branchs (branch_id serial PRIMARY KEY, bank_id integer NOT NULL REFERENCES banks, branch_name text);
+CREATE TABLE exemption_years (tax_year integer NOT NULL, exemption_desc text, exemption_amount double precision);
+CREATE TABLE tax_items (tax_item_id serial PRIMARY KEY, tax_items_type integer, tax_year integer, item_no integer, item_desc text);
+CREATE TABLE emp_salary_tax (
+    emp_tax_id serial PRIMARY KEY,
+    emp_id integer NOT NULL,
+    est_emp_name text,
+    est_emp_taxno text,
+    est_emp_nationality integer,
+    est_emp_identified_type integer,
+    est_emp_identified_no text,
+    est_emp_address text,
+    est_emp_mobile text,
+    est_emp_email text,
+    est_emp_workplace integer,
+    est_emp_workplace_type integer,
+    est_emp_marital_status integer,
+    est_emp_gender integer,
+    est_emp_birthdate date,
+    est_emp_bank integer,
+    est_emp_bank_branch integer,
+    est_emp_iban text,
+    est_emp_tax_department integer,
+    tax_year integer,
+    individual_merge integer,
+    wife_work_status integer,
+    wife_name text,
+    wife_nationality_id text,
+    wife_tax_account_no text,
+    wife_agree_file text,
+    emp_annual_salary double precision,
+    emp_annual_salary_attach text,
+    wife_annual_salary double precision,
+    wife_annual_salary_attach text,
+    count_disabled_children integer,
+    count_disabled_attach text,
+    annual_emp_expenses double precision,
+    annual_emp_expenses_attach text,
+    annual_wife_expenses double precision,
+    annual_wife_expenses_attach text,
+    c_1_learning_expense double precision,
+    c_1_learning_expense_attach text,
+    c_2_learning_expense double precision,
+    c_2_learning_expense_attach text,
+    c_3_learning_expense double precision,
+    c_3_learning_expense_attach text,
+    count_dependents double precision,
+    count_dependents_attach text,
+    donations_to_government double precision,
+    donations_to_gov_attach text,
+    donations_social double precision,
+    donations_social_attach text,
+    salary_deductions double precision,
+    salary_deductions_attach text,
+    car_customs_fees double precision,
+    car_customs_fees_attach text,
+    total_3307 double precision,
+    total_9027 double precision,
+    total_9028 double precision,
+    total_9029 double precision,
+    incom_emp_file text NULL,
+    created_by text
+);
+CREATE TABLE emp_dependance (emp_tax_id integer NOT NULL REFERENCES emp_salary_tax, dependent_name text, relation text);
+
+-- 9. Bulk SMS, queued here and sent by another part.
+CREATE TABLE sms_outbox (
+    sms_id serial PRIMARY KEY,
+    mobile text,
+    message text,
+    created_by text,
+    created_at timestamp NOT NULL DEFAULT now()
+);

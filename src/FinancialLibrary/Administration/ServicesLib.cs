@@ -1,6 +1,5 @@
 using Npgsql;
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
@@ -422,16 +421,82 @@ namespace FinancialLibrary.Administration
         }
 
         // Employees' income tax.
-        public DataTable GetBanks() { throw new NotImplementedException(); }
-        public DataTable GetBankBranchs() { throw new NotImplementedException(); }
-        public DataTable GetExemptionYears() { throw new NotImplementedException(); }
-        public DataTable GetTAXItems() { throw new NotImplementedException(); }
-        public int InsertCompEmpSalaryTaxNeeded() { throw new NotImplementedException(); }
-        public DataTable GetEmpIncomTaxYears() { throw new NotImplementedException(); }
-        public int UpdateEmpIncomFile() { throw new NotImplementedException(); }
+        public DataTable GetBanks()
+        {
+            return GetTable("SELECT * FROM banks ORDER BY bank_id");
+        }
 
-        // Bulk SMS.
-        public int InsertBlukSMS() { throw new NotImplementedException(); }
+        public DataTable GetBankBranchs()
+        {
+            return GetTable("SELECT * FROM bank_branchs WHERE bank_id = @p0 ORDER BY branch_id", BankIDR);
+        }
+
+        public DataTable GetExemptionYears()
+        {
+            return GetTable("SELECT * FROM exemption_years WHERE tax_year = @p0", ExemptionYearsR);
+        }
+
+        public DataTable GetTAXItems()
+        {
+            return GetTable("SELECT * FROM tax_items WHERE tax_items_type = @p0 AND tax_year = @p1 ORDER BY item_no", TAXItemsType, ITAX_YEAR);
+        }
+
+        // EmpId's form for ITAX_YEAR and its dependants.
+        public int InsertCompEmpSalaryTaxNeeded()
+        {
+            return Run(Con =>
+            {
+                int Id = Scalar(Con, "INSERT INTO emp_salary_tax (emp_id, est_emp_name, est_emp_taxno, est_emp_nationality, " +
+                    "est_emp_identified_type, est_emp_identified_no, est_emp_address, est_emp_mobile, est_emp_email, " +
+                    "est_emp_workplace, est_emp_workplace_type, est_emp_marital_status, est_emp_gender, est_emp_birthdate, " +
+                    "est_emp_bank, est_emp_bank_branch, est_emp_iban, est_emp_tax_department, tax_year, individual_merge, " +
+                    "wife_work_status, wife_name, wife_nationality_id, wife_tax_account_no, wife_agree_file, emp_annual_salary, " +
+                    "emp_annual_salary_attach, wife_annual_salary, wife_annual_salary_attach, count_disabled_children, " +
+                    "count_disabled_attach, annual_emp_expenses, annual_emp_expenses_attach, annual_wife_expenses, " +
+                    "annual_wife_expenses_attach, c_1_learning_expense, c_1_learning_expense_attach, c_2_learning_expense, " +
+                    "c_2_learning_expense_attach, c_3_learning_expense, c_3_learning_expense_attach, count_dependents, " +
+                    "count_dependents_attach, donations_to_government, donations_to_gov_attach, donations_social, " +
+                    "donations_social_attach, salary_deductions, salary_deductions_attach, car_customs_fees, " +
+                    "car_customs_fees_attach, total_3307, total_9027, total_9028, total_9029, created_by) VALUES (@p0, @p1, @p2, " +
+                    "@p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13::date, @p14, @p15, @p16, @p17, @p18, @p19, @p20, " +
+                    "@p21, @p22, @p23, @p24, @p25, @p26, @p27, @p28, @p29, @p30, @p31, @p32, @p33, @p34, @p35, @p36, @p37, @p38, " +
+                    "@p39, @p40, @p41, @p42, @p43, @p44, @p45, @p46, @p47, @p48, @p49, @p50, @p51, @p52, @p53, @p54, @p55) " +
+                    "RETURNING emp_tax_id",
+                    EmpId, SEST_EMP_NAME, SEST_EMP_TAXNO, IEST_EMP_NATIONALITY, IEST_EMP_IDENTIFIED_TYPE, SEST_EMP_IDENTIFIED_NO,
+                    SEST_EMP_ADDRESS, SEST_EMP_MOBILE, SEST_EMP_EMAIL, IEST_EMP_WORKPLACE, IEST_EMP_WORKPLACE_TYPE,
+                    IEST_EMP_MARITAL_STATUS, IEST_EMP_GENDER, SEST_EMP_BIRTHDATE, IEST_EMP_BANK, IEST_EMP_BANK_BRANCH, SEST_EMP_IBAN,
+                    IEST_EMP_TAX_DEPARTMENT, ITAX_YEAR, IINDIVIDUAL_MERGE, IWIFE_WORK_STATUS, SWIFE_NAME, SWIFE_NATIONALITY_ID,
+                    SWIFE_TAX_ACCOUNT_NO, SWIFE_AGREE_FILE, DEMP_ANNUAL_SALARY, SEMP_ANNUAL_SALARY_ATTACH, DWIFE_ANNUAL_SALARY,
+                    SWIFE_ANNUAL_SALARY_ATTACH, ICOUNT_DISABLED_CHILDREN, SCOUNT_DISABLED_ATTACH, DANNUAL_Emp_EXPENSES,
+                    SANNUAL_Emp_EXPENSES_ATTACH, DANNUAL_Wife_EXPENSES, SANNUAL_Wife_EXPENSES_ATTACH, DC_1_LEARNING_EXPENSE,
+                    SC_1_LEARNING_EXPENSE_ATTACH, DC_2_LEARNING_EXPENSE, SC_2_LEARNING_EXPENSE_ATTACH, DC_3_LEARNING_EXPENSE,
+                    SC_3_LEARNING_EXPENSE_ATTACH, DCOUNT_DEPENDENTS, SCOUNT_DEPENDENTS_ATTACH, DDONATIONS_TO_GOVERNMENT,
+                    SDONATIONS_TO_GOV_ATTACH, DDONATIONS_SOCIAL, SDONATIONS_SOCIAL_ATTACH, DSALARY_DEDUCTIONS, SSALARY_DEDUCTIONS_ATTACH,
+                    DCAR_CUSTOMS_FEES, SCAR_CUSTOMS_FEES_ATTACH, DTotal_3307, DTotal_9027, DTotal_9028, DTotal_9029, SUser);
+                InsertItems(Con, "INSERT INTO emp_dependance (emp_tax_id, dependent_name, relation) VALUES (@p0, @p1, @p2)", Id, SDependance, 2);
+                return Id;
+            });
+        }
+
+        // The forms of ITAX_YEAR whose employee's name contains Emp_NAME; TAXItemsType 1: only those
+        // without their income file, 2: only those with it, 0: all.
+        public DataTable GetEmpIncomTaxYears()
+        {
+            return GetTable("SELECT * FROM (SELECT t.*, e.emp_name FROM emp_salary_tax t JOIN employees e ON e.emp_id = t.emp_id " +
+                "WHERE t.tax_year = @p0 AND strpos(e.emp_name, @p1) > 0 AND (@p2 <> 1 OR t.incom_emp_file IS NULL) " +
+                "AND (@p2 <> 2 OR t.incom_emp_file IS NOT NULL)) form WHERE 1=1 " + Where, ITAX_YEAR, Emp_NAME ?? "", TAXItemsType);
+        }
+
+        public int UpdateEmpIncomFile()
+        {
+            return Execute("UPDATE emp_salary_tax SET incom_emp_file = @p2 WHERE emp_id = @p0 AND tax_year = @p1", EmpId, ITAX_YEAR, IncomEmpFile);
+        }
+
+        // Bulk SMS: queues one message for each "mobile,message" item.
+        public int InsertBlukSMS()
+        {
+            return Run(Con => InsertItems(Con, "INSERT INTO sms_outbox (created_by, mobile, message) VALUES (@p0, @p1, @p2)", SUser, SMSInseALL, 2));
+        }
 
         private static NpgsqlConnection Open()
         {
