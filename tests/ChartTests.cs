@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using Xunit;
@@ -72,8 +73,13 @@ namespace WCFFAAdminstrationSystem.Tests
         [Fact]
         public void ConnectedDepreciationAccountsAreListedOnce()
         {
-            Db.Scalar("INSERT INTO assests (customer_id, assest_acount_number, dp_account_number, dp_complx_account_number, dp_persantage) VALUES " +
-                $"({Customer}, '{Root}11', '5101', '1201', 20), ({Customer}, '{Root}11', '5101', '1201', 20), ({Customer}, '{Root}12', '5102', '1202', 10)");
+            Action<string, string, double> Asset = (Number, DpAccount, Persantage) => Service.InsertDepreciation(new CompositeType
+            {
+                CUSTOMER_ID = Customer, ASSEST_ACOUNT_NUMBER = Number, DP_ACCOUNT_NUMBER = DpAccount, DP_Complx_ACCOUNT_NUMBER = "1201", DP_PERSANTAGE = Persantage
+            });
+            Asset(Root + "11", "5101", 20);
+            Asset(Root + "11", "5101", 20);
+            Asset(Root + "12", "5102", 10);
 
             DataTable Connected = Service.GetConnectedAssestAccount(new CompositeType { CUSTOMER_ID = Customer, AccountNumber = Root + "11" });
             Assert.Equal("5101,1201,20", string.Join(",", Connected.Rows.Cast<DataRow>().Single().ItemArray));
