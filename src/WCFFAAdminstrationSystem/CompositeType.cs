@@ -26,7 +26,7 @@ namespace WCFFAAdminstrationSystem
         string sCOMP_COMER_NO;
         string sCOM_TAX_NO;
         string sCOMP_NATIO_ID;
-        double iCOMP_MONEY_CAPITAL;
+        double dCOMP_MONEY_CAPITAL;
         string sCOMP_ADDRESS;
         string sCOMP_PHONE;
         string sCOMP_EMAIL;
@@ -52,7 +52,7 @@ namespace WCFFAAdminstrationSystem
         string sEMP_ADDRESS;
         string sEMP_MOBILE;
         string sEMP_EMAIL;
-        double iEmp_SALARY;
+        double dEmp_SALARY;
         string sEMP_FILE;
         string sEMP_PHOTO;
         int iCUSTOMER_ID;
@@ -77,7 +77,7 @@ namespace WCFFAAdminstrationSystem
         string sINV_DATE;
         int iINV_SUPPLIER_ID;
         int iINV_TYPE;
-        double iINV_AMOUNT;
+        double dINV_AMOUNT;
         string sINV_DESC;
         string sINV_ATTACHMENT;
         string sInv_Details;
@@ -87,10 +87,10 @@ namespace WCFFAAdminstrationSystem
         string sASSEST_START_DATE;
         string sDP_ACCOUNT_NUMBER;
         string sDP_Complx_ACCOUNT_NUMBER;
-        double iDP_PERSANTAGE;
-        double iASSEST_TOTAL_COST;
+        double dDP_PERSANTAGE;
+        double dASSEST_TOTAL_COST;
         string sAssestAccountNumber;
-        double iTAX_PERSANTAGE;
+        double dTAX_PERSANTAGE;
         int iINV_GUIDANCE_TYPE;
         int iCOUNT;
         int iPairentID;
@@ -631,8 +631,8 @@ namespace WCFFAAdminstrationSystem
         [DataMember]
         public double TAX_PERSANTAGE
         {
-            get { return iTAX_PERSANTAGE; }
-            set { iTAX_PERSANTAGE = value; }
+            get { return dTAX_PERSANTAGE; }
+            set { dTAX_PERSANTAGE = value; }
         }
         [DataMember]
         public int INV_GUIDANCE_TYPE
@@ -652,12 +652,12 @@ namespace WCFFAAdminstrationSystem
         {
             get
             {
-                return iASSEST_TOTAL_COST;
+                return dASSEST_TOTAL_COST;
             }
 
             set
             {
-                iASSEST_TOTAL_COST = value;
+                dASSEST_TOTAL_COST = value;
             }
         }
         [DataMember]
@@ -665,12 +665,12 @@ namespace WCFFAAdminstrationSystem
         {
             get
             {
-                return iDP_PERSANTAGE;
+                return dDP_PERSANTAGE;
             }
 
             set
             {
-                iDP_PERSANTAGE = value;
+                dDP_PERSANTAGE = value;
             }
         }
         [DataMember]
@@ -795,12 +795,12 @@ namespace WCFFAAdminstrationSystem
         {
             get
             {
-                return iINV_AMOUNT;
+                return dINV_AMOUNT;
             }
 
             set
             {
-                iINV_AMOUNT = value;
+                dINV_AMOUNT = value;
             }
         }
         [DataMember]
@@ -1274,12 +1274,12 @@ namespace WCFFAAdminstrationSystem
         {
             get
             {
-                return iCOMP_MONEY_CAPITAL;
+                return dCOMP_MONEY_CAPITAL;
             }
 
             set
             {
-                iCOMP_MONEY_CAPITAL = value;
+                dCOMP_MONEY_CAPITAL = value;
             }
         }
 
@@ -1596,12 +1596,12 @@ namespace WCFFAAdminstrationSystem
         {
             get
             {
-                return iEmp_SALARY;
+                return dEmp_SALARY;
             }
 
             set
             {
-                iEmp_SALARY = value;
+                dEmp_SALARY = value;
             }
         }
 
