@@ -213,7 +213,6 @@ namespace WCFFAAdminstrationSystem
                 ObjServicesLib.AccountName = objCompositeType.AccountName;
                 ObjServicesLib.AccountNumber = objCompositeType.AccountNumber;
                 ObjServicesLib.AccountPairent = objCompositeType.AccountPairent;
-                ObjServicesLib.AccountPairent = objCompositeType.AccountPairent;
                 ObjServicesLib.Operation = objCompositeType.Operation;
                 ObjServicesLib.SUser = objCompositeType.SUser;
 
